@@ -1,4 +1,5 @@
 using UnityEngine;
+using Scripting = UnityEngine.Scripting;
 
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// could be stripped before any per-method attribute is considered.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         // UnityEngine.Material
         

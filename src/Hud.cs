@@ -27,12 +27,13 @@ public class Hud : MonoBehaviour
     // Update is called once per frame
     private void Update()
     {
-        // Refreshed every frame from Player. Only money, process and port figures are written. The
-        // used-text fields and watts are left untouched.
+        // Refreshed every frame from Player: money, process, port and watts figures. The used-text
+        // fields are left untouched.
         Player playerScript = player.GetComponent<Player>();
         m_money_text.text = "Dinero: " + playerScript.money.ToString();
         m_process_total_text.text = string.Format("Procesos: {0} / {1}", playerScript.process_used, playerScript.process_total);
         m_ports_total_text.text = string.Format("Puertos: {0} / {1}",playerScript.ports_used, playerScript.ports_total);
+        watts.text = string.Format("Watts: {0}", playerScript.watts);
     }
 
     /// <summary>

@@ -27,7 +27,7 @@ public class UIFu : MonoBehaviour
 
         // Rebuilds the slot list only when the player's selection changes; the inventory list is
         // rebuilt every frame regardless.
-        if (selectRack != play.selected.gameObject)
+        if (play.selected != null && selectRack != play.selected.gameObject)
         {
             selectRack = play.selected.gameObject;
             UpdateList();  

@@ -122,11 +122,13 @@ namespace Tests
             Camera camera = Camera.main;
             Run("scroll -1");
             Assert.Equal(6, camera.orthographicSize);
-            Run("scroll 2");
-            Assert.Equal(4, camera.orthographicSize);
+            Run("scroll -2", "scroll -1");
+            Assert.Equal(8, camera.orthographicSize);
+            Run("scroll 5", "scroll 1");
+            Assert.Equal(3, camera.orthographicSize);
 
             Run("mouse 400 300", "drag 160 300", "wait 200");
-            Assert.Equal(3.2f, camera.transform.position.x, 2);
+            Assert.Equal(2.4f, camera.transform.position.x, 2);
             Assert.Equal(0f, camera.transform.position.z, 2);
         }
 

@@ -135,13 +135,9 @@ namespace UnityEngine
             sceneId = Host.Register(this);
         }
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public bool activeSelf => m_Active;
 
-        public bool activeInHierarchy =>
+        internal bool activeInHierarchy =>
             m_Active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         internal bool inScene

@@ -18,13 +18,10 @@ namespace UnityEngine.UIElements
 
     public class ChangeEvent<T>
     {
-        public T previousValue { get; internal set; }
-        public T newValue { get; internal set; }
     }
 
     public enum SelectionType
     {
-        None,
         Single,
         Multiple
     }
@@ -36,12 +33,12 @@ namespace UnityEngine.UIElements
 
         public string name { get; set; }
 
-        public void Add(VisualElement child)
+        internal void Add(VisualElement child)
         {
             children.Add(child);
         }
 
-        public void Clear()
+        internal void Clear()
         {
             children.Clear();
         }
@@ -106,7 +103,7 @@ namespace UnityEngine.UIElements
                 float previous = m_Value;
                 m_Value = Math.Clamp(value, lowValue, highValue);
                 if (m_Value != previous)
-                    Send(new ChangeEvent<float> { previousValue = previous, newValue = m_Value });
+                    Send(new ChangeEvent<float>());
             }
         }
 
@@ -162,7 +159,7 @@ namespace UnityEngine.UIElements
             this.path = path;
         }
 
-        public VisualElement CloneTree()
+        internal VisualElement CloneTree()
         {
             var root = new VisualElement();
             foreach (XElement e in XDocument.Load(Path.Combine(AppContext.BaseDirectory, path)).Root.Elements())

@@ -90,7 +90,7 @@ namespace UnityEngine
             else
             {
                 w.WriteStartObject();
-                foreach (FieldInfo f in Serialization.Fields(value.GetType()).Where(f => !Serialization.HoldsObjects(f.FieldType)))
+                foreach (FieldInfo f in JsonFields(value.GetType()))
                 {
                     w.WritePropertyName(f.Name);
                     Write(w, f.GetValue(value), f.FieldType);
@@ -101,11 +101,17 @@ namespace UnityEngine
 
         static void Overwrite(JsonElement json, object obj)
         {
-            foreach (FieldInfo f in Serialization.Fields(obj.GetType()).Where(f => !Serialization.HoldsObjects(f.FieldType)))
+            foreach (FieldInfo f in JsonFields(obj.GetType()))
             {
                 if (json.TryGetProperty(f.Name, out JsonElement value))
                     f.SetValue(obj, Read(value, f.FieldType, f.GetValue(obj)));
             }
+        }
+
+        /// <summary>The serialized fields less references to engine objects, which JSON leaves out.</summary>
+        static IEnumerable<FieldInfo> JsonFields(Type type)
+        {
+            return Serialization.Fields(type).Where(f => !Serialization.HoldsObjects(f.FieldType));
         }
 
         static object Read(JsonElement json, Type type, object current)

@@ -98,14 +98,8 @@ namespace UnityEngine
         {
             if (IsNull(obj))
                 return;
-            if (obj is Component component)
-            {
-                component.gameObject.components.Remove(component);
-                component.MarkDestroyed();
-                return;
-            }
             var go = (GameObject)obj;
-            go.transform.SetParent(null, go.transform.position);
+            go.transform.parent = null;
             go.MarkDestroyed();
         }
 
@@ -258,15 +252,14 @@ namespace UnityEngine
         public Transform parent
         {
             get { return m_Parent; }
-            set { SetParent(value, position); }
-        }
-
-        internal void SetParent(Transform value, Vector3 worldPosition)
-        {
-            m_Parent?.children.Remove(this);
-            m_Parent = value;
-            value?.children.Add(this);
-            position = worldPosition;
+            set
+            {
+                Vector3 world = position;
+                m_Parent?.children.Remove(this);
+                m_Parent = value;
+                value?.children.Add(this);
+                position = world;
+            }
         }
 
         public int childCount => children.Count;

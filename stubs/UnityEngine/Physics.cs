@@ -35,9 +35,7 @@ namespace UnityEngine
     /// <summary>There is no 2D physics here, so no RaycastHit2D ever holds a hit.</summary>
     public struct RaycastHit2D
     {
-        internal Transform transform;
-
-        public static implicit operator bool(RaycastHit2D hit) => hit.transform != null;
+        public static implicit operator bool(RaycastHit2D hit) => false;
     }
 
     public static class Physics

@@ -54,7 +54,7 @@ namespace UnityEngine
             hitInfo = default;
             float nearest = maxDistance;
             bool found = false;
-            foreach (Collider c in Colliders())
+            foreach (Collider c in Host.Components<Collider>())
             {
                 if ((layerMask & (1 << c.gameObject.layer)) != 0 && Meets(c, ray, out float t) && t <= nearest)
                 {
@@ -64,11 +64,6 @@ namespace UnityEngine
                 }
             }
             return found;
-        }
-
-        static List<Collider> Colliders()
-        {
-            return Host.ActiveObjects().SelectMany(go => go.components.OfType<Collider>()).ToList();
         }
 
         /// <summary>Slab test; a ray that starts inside the box does not meet it.</summary>
@@ -111,7 +106,7 @@ namespace UnityEngine
         /// </summary>
         internal static void Simulate()
         {
-            List<Collider> active = Colliders();
+            List<Collider> active = Host.Components<Collider>();
             var now = new HashSet<(Collider, Collider)>();
             for (int i = 0; i < active.Count; i++)
             {

@@ -226,13 +226,6 @@ namespace UnityEngine
         {
             return gameObject.CompareTag(tag);
         }
-
-        internal override void MarkDestroyed()
-        {
-            base.MarkDestroyed();
-            if (this is MonoBehaviour behaviour)
-                behaviour.live = false;
-        }
     }
 
     /// <summary>Position only: no rotation or scale. A child keeps its offset from its parent.</summary>
@@ -274,6 +267,12 @@ namespace UnityEngine
     {
         internal bool started;
         internal bool live;
+
+        internal override void MarkDestroyed()
+        {
+            base.MarkDestroyed();
+            live = false;
+        }
 
         public static void print(object message)
         {

@@ -11,7 +11,7 @@ namespace Example
     public static class Commands
     {
         public const string Usage =
-            "usage: mouse X Y | click | drag X Y | scroll N | wait N | choose LIST I | press NAME | slide NAME V | show";
+            "usage: mouse X Y | click | drag X Y | scroll N | wait N | choose LIST I | select LIST I | press NAME | slide NAME V | show";
 
         /// <summary>False, after printing the usage, for a command it does not know.</summary>
         public static bool Run(string line)
@@ -49,9 +49,9 @@ namespace Example
                 for (int i = 0; i < frames; i++)
                     Host.Frame();
             }
-            else if (verb == "choose" && n == 3 && int.TryParse(w[2], out int row))
+            else if ((verb == "choose" || verb == "select") && n == 3 && int.TryParse(w[2], out int row))
             {
-                if (!Host.Choose(w[1], row))
+                if (!Host.Choose(w[1], row, verb == "choose"))
                     Console.WriteLine("no row " + row + " in " + w[1]);
                 Host.Frame();
             }

@@ -33,8 +33,9 @@ public class Shop : MonoBehaviour
         close = root.Q<Button>("close");
         total = root.Q<Label>("total");
         ShopList();
-        // Choosing an item reruns ShopList, which is where listView.selectedIndex is copied into
-        // indexSelect.
+        // Selecting or choosing an item reruns ShopList, which is where listView.selectedIndex is
+        // copied into indexSelect.
+        listView.onSelectionChange += objects => ShopList();
         listView.onItemsChosen += objects => ShopList();
         button.RegisterCallback<ClickEvent>(v => get());
         close.RegisterCallback<ClickEvent>(v => shopUI.SetActive(false));

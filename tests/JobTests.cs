@@ -69,6 +69,8 @@ namespace Tests
             Assert.Null(GameObject.Find("InfoPanel"));
             Run("choose ListView 1", "slide slider 2", "press button");
             Assert.Equal(5, Player.serverStorage);
+            Run("select ListView 0", "press button");
+            Assert.Equal(2, Player.server);
             Run("press Minimize");
             Assert.Null(GameObject.Find("Shop"));
             Assert.NotNull(GameObject.Find("InfoPanel"));

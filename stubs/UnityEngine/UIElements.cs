@@ -123,6 +123,7 @@ namespace UnityEngine.UIElements
         public Func<VisualElement> makeItem { get; set; }
         public Action<VisualElement, int> bindItem { get; set; }
 
+        public event Action<IEnumerable<object>> onSelectionChange;
         public event Action<IEnumerable<object>> onItemsChosen;
 
         public IList itemsSource
@@ -141,10 +142,17 @@ namespace UnityEngine.UIElements
             }
         }
 
+        /// <summary>The user clicks a row once: it is selected, then onSelectionChange is raised.</summary>
+        internal void Select(int index)
+        {
+            selectedIndex = index;
+            onSelectionChange?.Invoke(new[] { m_ItemsSource[index] });
+        }
+
         /// <summary>The user chooses a row: it is selected, then onItemsChosen is raised.</summary>
         internal void Choose(int index)
         {
-            selectedIndex = index;
+            Select(index);
             onItemsChosen?.Invoke(new[] { m_ItemsSource[index] });
         }
     }

@@ -107,10 +107,7 @@ public class Player : MonoBehaviour
             {
                 if (hit.transform.CompareTag("rack"))
                 {
-                    // Selection goes through the object's name, which Rack.Start sets to a random
-                    // number.
-                    string temp = hit.transform.name;
-                    selected = GameObject.Find(temp);
+                    selected = hit.transform.gameObject;
                 }
             }
         }

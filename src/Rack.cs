@@ -21,8 +21,7 @@ public class Rack : MonoBehaviour
         }
         rnum = Random.Range(100, 10000);
         rnum2 = Random.Range(1, 10);
-        // Int Random.Range excludes the max, so the name is 100–9999 and rnum2 is 1–9. Player
-        // selects racks by this name.
+        // Int Random.Range excludes the max, so the name is 100–9999 and rnum2 is 1–9.
         transform.name = rnum.ToString();
         
     }

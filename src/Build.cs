@@ -40,12 +40,12 @@ public class Build : MonoBehaviour
             // Rounding gives 1-unit cells, e.g. a hit at (2.6, 0, -1.4) lands at (3, 0, -1).
             moveThis.transform.position = new Vector3(tempX, 0, tempZ);
 
-            Cspace fCspace = moveThis.GetComponent<Cspace>();
-            if(!fCspace.collision)
+            Cspace cspace = moveThis.GetComponent<Cspace>();
+            if(!cspace.collision)
             {
                 if (Input.GetMouseButtonDown(0))
                 {
-                    GameObject newfloor = Instantiate(SquarePrefab, new Vector3(tempX, 0, tempZ), Quaternion.identity);
+                    Instantiate(SquarePrefab, new Vector3(tempX, 0, tempZ), Quaternion.identity);
                 }
                     
             }

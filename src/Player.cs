@@ -32,12 +32,12 @@ public class Player : MonoBehaviour
     /// </summary>
     public void Save()
     {
-        GameObject[] temp = GameObject.FindGameObjectsWithTag("rack");
-        racksX = new float[temp.Length];
-        racksZ = new float[temp.Length];
-        dataRacks = new string[temp.Length];
+        GameObject[] racks = GameObject.FindGameObjectsWithTag("rack");
+        racksX = new float[racks.Length];
+        racksZ = new float[racks.Length];
+        dataRacks = new string[racks.Length];
         int cont = 0;
-        foreach(GameObject rack in temp)
+        foreach(GameObject rack in racks)
         {
             racksX[cont] = rack.transform.position.x;
             racksZ[cont] = rack.transform.position.z;
@@ -74,20 +74,20 @@ public class Player : MonoBehaviour
         foreach(string rack in dataRacks)
         {
             // racksX, racksZ and dataRacks share the index cont.
-            GameObject newfloor = Instantiate(SquarePrefab, new Vector3(racksX[cont], 0, racksZ[cont]), Quaternion.identity);
-            Rack rackScript = newfloor.GetComponent<Rack>();
+            GameObject newRack = Instantiate(SquarePrefab, new Vector3(racksX[cont], 0, racksZ[cont]), Quaternion.identity);
+            Rack rackScript = newRack.GetComponent<Rack>();
             // Setting 8 entries before Rack.Start runs means Start keeps this array, and Add can
             // fill it.
             rackScript.serversSlots = new int[8];
             int contServerSlot = 0;
-            foreach (char server in dataRacks[cont])
+            foreach (char digit in dataRacks[cont])
             {
                 // Each character is one slot in order, and 0 leaves the slot empty. int.Parse
                 // throws on any non-digit.
-                int servervalue = int.Parse(server.ToString());
-                if (servervalue != 0)
+                int serverType = int.Parse(digit.ToString());
+                if (serverType != 0)
                 {
-                    rackScript.Add(servervalue, contServerSlot);
+                    rackScript.Add(serverType, contServerSlot);
                 }
                 contServerSlot++;
 
@@ -119,12 +119,12 @@ public class Player : MonoBehaviour
     private void FixedUpdate()
     {
         
-        GameObject[] D = GameObject.FindGameObjectsWithTag("rack");
+        GameObject[] racks = GameObject.FindGameObjectsWithTag("rack");
         tempWatts = 0;
-        foreach (GameObject temp in D)
+        foreach (GameObject rack in racks)
         {
-            Rack tempScript = temp.GetComponent<Rack>();
-            tempWatts = tempWatts + tempScript.consumption;
+            Rack rackScript = rack.GetComponent<Rack>();
+            tempWatts = tempWatts + rackScript.consumption;
         }
         watts = tempWatts;
 
@@ -137,7 +137,7 @@ public class Player : MonoBehaviour
     public void addServer(int slot, int type)
     {
         Rack rackScript = selected.GetComponent<Rack>();
-        GameObject tempSlot = selected.gameObject.transform.GetChild(slot).gameObject;
+        GameObject tempSlot = selected.transform.GetChild(slot).gameObject;
         if (tempSlot.transform.childCount == 0)
         {
             switch (type)
@@ -203,7 +203,6 @@ public class PlayerData
         dataRacks = player.dataRacks;
         racksX = player.racksX;
         racksZ = player.racksZ;
-        dataRacks = player.dataRacks;
     }
 
 }

@@ -42,8 +42,7 @@ public class Rack : MonoBehaviour
         if(type != -1)
         {
             GameObject tempSlot = transform.GetChild(slot).gameObject;
-            Vector3 tempPosition = new Vector3(tempSlot.transform.position.x, tempSlot.transform.position.y, tempSlot.transform.position.z);
-            GameObject tempServer = Instantiate(SquarePrefab, tempPosition, Quaternion.identity);
+            GameObject tempServer = Instantiate(SquarePrefab, tempSlot.transform.position, Quaternion.identity);
             tempServer.transform.parent = transform.GetChild(slot);
             serversSlots[slot] =type;
         }    
@@ -52,9 +51,9 @@ public class Rack : MonoBehaviour
 
     public void Delete(int slot)
     {
-        GameObject tempSlot = gameObject.transform.GetChild(slot).gameObject;
+        GameObject tempSlot = transform.GetChild(slot).gameObject;
         // Precondition: the slot holds a server. On an empty slot GetChild(0) throws.
-        Destroy(tempSlot.gameObject.transform.GetChild(0).gameObject);
+        Destroy(tempSlot.transform.GetChild(0).gameObject);
         serversSlots[slot] = 0;
     }
 }

@@ -20,8 +20,7 @@ public static class SaveManager
         // Returns null when no save exists, so callers must check, as Player.Load does.
         if (File.Exists(dataPath))
         {
-            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(dataPath));
-            return data;
+            return JsonUtility.FromJson<PlayerData>(File.ReadAllText(dataPath));
         }
         else
         {

@@ -27,9 +27,9 @@ public class UIFu : MonoBehaviour
 
         // Rebuilds the slot list only when the player's selection changes; the inventory list is
         // rebuilt every frame regardless.
-        if (play.selected != null && selectRack != play.selected.gameObject)
+        if (play.selected != null && selectRack != play.selected)
         {
-            selectRack = play.selected.gameObject;
+            selectRack = play.selected;
             UpdateList();  
         }
         updateInvList();
@@ -37,10 +37,9 @@ public class UIFu : MonoBehaviour
 
     public void UpdateList()
     {
-        if(selectRack.gameObject.tag == "rack")
+        if(selectRack.tag == "rack")
         {
             List<string> items = new List<string>(itemCount);
-            items.Clear();
 
             Rack r = selectRack.GetComponent<Rack>();
 

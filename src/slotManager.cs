@@ -24,7 +24,7 @@ public class slotManager : MonoBehaviour
         // With nothing selected, both panels keep their last state.
         if (playerSelected.selected != null)
         {
-            if (playerSelected.selected.gameObject.tag == "rack") // detecta que sea un rack lo que se seleccionó
+            if (playerSelected.selected.tag == "rack") // detecta que sea un rack lo que se seleccionó
             {
                 GameObject obj = playerSelected.selected;
                 int num = obj.transform.GetChild(slot).childCount;

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection.Emit;
 using Unity.VisualScripting;
 namespace Unity.VisualScripting.Generated.Aot
 {
